@@ -239,9 +239,13 @@ namespace AldaLia.XarViewer
                     chkVehicle.Checked      = v.select;
                     grpVehicles.Text        = string.Format("Voertuigen {0}/{1}", i + 1, xarDoc.vehicles.Count);
 
-                    // Without a vehicle system, the system fields are not rewritten.
+                    // Without a vehicle system, the system fields are emptied.
                     if (v.vehicleSystem == null)
+                    {
+                        txtlocationDeterminationType.Text = txtdistanceDeterminationType.Text = txtVehicleSystemName.Text = txtHardware.Text = "";
+                        txtSoftware.Text = txtFirmwareVersion.Text = txtQualityMarkNr.Text = txtqualityMarkCertNr.Text = "";
                         break;
+                    }
                     txtlocationDeterminationType.Text   = v.vehicleSystem.locationDeterminationType;
                     txtdistanceDeterminationType.Text   = v.vehicleSystem.distanceDeterminationType;
                     txtVehicleSystemName.Text           = v.vehicleSystem.productName;
@@ -301,11 +305,7 @@ namespace AldaLia.XarViewer
             this.tripBindingSource.DataSource = this.tripDataSet;
             this.tripBindingSource.DataMember = "trip";
 
-            // set the filter on the binding source
-            this.tripBindingSource.Filter = "hasHistory";
-
             grdTripChanged.DataSource = this.tripBindingSource;
-            grdTripChanged.AutoResizeColumns( DataGridViewAutoSizeColumnsMode.DisplayedCells );
 
             // This is bound through the parent binding source and the relation name, so
             // grdTripHist follows the selected row of grdTripChanged. It must come after the
@@ -314,6 +314,13 @@ namespace AldaLia.XarViewer
             this.tripHistBindingSource.DataMember = "trip_Hist";
             grdTripHist.DataSource = this.tripHistBindingSource;
             grdTripHist.AutoResizeColumns( DataGridViewAutoSizeColumnsMode.DisplayedCells );
+
+            // A BindingSource bound to tripBindingSource without a DataMember writes its own empty
+            // filter into it (under Mono), so the unused designer source is let go and the filter
+            // is set after the history binding above.
+            this.triptripHistBindingSource1.DataSource = null;
+            this.tripBindingSource.Filter = "hasHistory";
+            grdTripChanged.AutoResizeColumns( DataGridViewAutoSizeColumnsMode.DisplayedCells );
         }
 
         private void scrlDrivers_Scroll( object sender , ScrollEventArgs e )
