@@ -306,6 +306,7 @@ namespace AldaLia.XarViewer
             this.tripBindingSource.DataMember = "trip";
 
             grdTripChanged.DataSource = this.tripBindingSource;
+            grdTripChanged.AutoResizeColumns( DataGridViewAutoSizeColumnsMode.DisplayedCells );
 
             // This is bound through the parent binding source and the relation name, so
             // grdTripHist follows the selected row of grdTripChanged. It must come after the
@@ -315,12 +316,13 @@ namespace AldaLia.XarViewer
             grdTripHist.DataSource = this.tripHistBindingSource;
             grdTripHist.AutoResizeColumns( DataGridViewAutoSizeColumnsMode.DisplayedCells );
 
-            // A BindingSource bound to tripBindingSource without a DataMember writes its own empty
-            // filter into it (under Mono), so the unused designer source is let go and the filter
-            // is set after the history binding above.
+            // Under Mono a BindingSource bound to tripBindingSource without a DataMember writes its
+            // own empty filter into it, so the unused designer source is let go and the filter is
+            // set after the history binding above.
             this.triptripHistBindingSource1.DataSource = null;
+
+            // set the filter on the binding source
             this.tripBindingSource.Filter = "hasHistory";
-            grdTripChanged.AutoResizeColumns( DataGridViewAutoSizeColumnsMode.DisplayedCells );
         }
 
         private void scrlDrivers_Scroll( object sender , ScrollEventArgs e )

@@ -160,30 +160,25 @@ namespace AldaLia.XarViewer.Tests
         }
 
         [Test]
-        public void AFileThatCannotBeReadIsNotLoaded()
+        public void AFileThatIsNoXmlOrHasNoHeaderIsNotLoaded()
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "geen XML");
-            XarDoc xarDoc = null;
+            string notXml = Path.GetTempFileName();
+            File.WriteAllText(notXml, "geen XML");
+            string noHeader = TestFiles.variant(doc => doc.Root.Element(TestFiles.ns + "header").Remove());
+            var files = new[]
+            {
+                Tuple.Create(notXml, "Error in XAR bestand: Dit bestand kan niet worden ingelezen."),
+                Tuple.Create(noHeader, "Error in XAR bestand: Header element niet gevonden."),
+            };
+            foreach (var file in files)
+            {
+                XarDoc xarDoc = null;
+                var shown = TestFiles.closingMessageBoxes(() => xarDoc = new XarDoc(file.Item1));
 
-            var shown = TestFiles.closingMessageBoxes(() => xarDoc = new XarDoc(file));
-
-            Assert.IsFalse(xarDoc.isValid);
-            Assert.AreEqual(1, shown.Count);
-            StringAssert.StartsWith("Error in XAR bestand: Dit bestand kan niet worden ingelezen.", shown[0]);
-        }
-
-        [Test]
-        public void AFileWithoutHeaderIsNotLoaded()
-        {
-            string file = TestFiles.variant(doc => doc.Root.Element(TestFiles.ns + "header").Remove());
-            XarDoc xarDoc = null;
-
-            var shown = TestFiles.closingMessageBoxes(() => xarDoc = new XarDoc(file));
-
-            Assert.IsFalse(xarDoc.isValid);
-            Assert.AreEqual(1, shown.Count);
-            StringAssert.Contains("Header element niet gevonden", shown[0]);
+                Assert.IsFalse(xarDoc.isValid);
+                Assert.AreEqual(1, shown.Count);
+                StringAssert.StartsWith(file.Item2, shown[0]);
+            }
         }
 
         [Test]
