@@ -14,6 +14,7 @@ namespace AldaLia.XarViewer
         public static XmlDocument ToXmlDocument(this XDocument xDocument)
         {
             var xmlDocument = new XmlDocument();
+            xmlDocument.PreserveWhitespace = true;
             using (var xmlReader = xDocument.CreateReader())
             {
                 xmlDocument.Load(xmlReader);
@@ -35,7 +36,7 @@ namespace AldaLia.XarViewer
             // "xz".
             return xe.Nodes().OfType<XText>().Aggregate(
                   new StringBuilder(),
-                  (s, c) => s.Append(c),
+                  (s, c) => s.Append(c.Value),
                   s => s.ToString()
             );
         }

@@ -73,7 +73,7 @@ namespace AldaLia.XarViewer
             startodo = int.Parse(startel.Element(schemaNamespace + "vehicleOdoMeterCountStart").SafeNumValue(), NumberStyles.Number);
             // AllowDecimalPoint lets "1234.00" parse to 1234; a nonzero fraction such as "1234.5"
             // throws OverflowException.
-            endodo = int.Parse(startel.Element(schemaNamespace + "vehicleOdoMeterCountEnd").SafeValue(), parseFlags);
+            endodo = int.Parse(startel.Element(schemaNamespace + "vehicleOdoMeterCountEnd").SafeNumValue(), parseFlags);
 
             if (startel.Element(schemaNamespace + "start") != null)
             {

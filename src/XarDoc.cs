@@ -76,7 +76,7 @@ namespace AldaLia.XarViewer
                 // read xml document
                 try
                 {
-                    _xDoc = System.Xml.Linq.XDocument.Load(_xarFileName);
+                    _xDoc = System.Xml.Linq.XDocument.Load(_xarFileName, LoadOptions.PreserveWhitespace);
                 }
                 catch (Exception ex)
                 {
@@ -281,7 +281,7 @@ namespace AldaLia.XarViewer
                 }
                 else if (t.tripType == Trip.enmTripType.gemengd)
                 {
-                    error_odo += t.privateDistance + t.businessDistance != t.tripDistance ? @"Aantal prive + zakelijke KMs niet gelijk aan totaal.
+                    error_odo += (decimal)t.privateDistance + (decimal)t.businessDistance != (decimal)t.tripDistance ? @"Aantal prive + zakelijke KMs niet gelijk aan totaal.
 " : @"";
                     error_odo += t.commuteDistance != 0D ? "Aantal woon/werk KMs niet gelijk aan 0.\n" : "";
                     _nrMixedTrips++;
@@ -591,8 +591,9 @@ namespace AldaLia.XarViewer
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                _validationErrors.Add(ex.Message);
                 res = false;
             }
             return res;

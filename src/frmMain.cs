@@ -101,12 +101,14 @@ namespace AldaLia.XarViewer
             // openning an XAR file
             // -----------------------
 
-            xarDoc = new XarDoc( filename );
+            XarDoc newDoc = new XarDoc( filename );
 
-            // isValid reflects whether the file loaded at all. Validate() checks the format and
-            // does not stop the file from being shown.
-            if (xarDoc.isValid == true)
+            // isValid reflects whether the file loaded at all; a file that did not load leaves the
+            // shown file in place. Validate() checks the format and does not stop the file from
+            // being shown.
+            if (newDoc.isValid == true)
             {
+                xarDoc = newDoc;
                 // XAR is valid, so present trip file fields
 
                 if (xarDoc.Validate() == true)
@@ -412,19 +414,19 @@ namespace AldaLia.XarViewer
 
             if (this.xarDoc.ValidationErrors.Count > 0)
             {
+                foreach (var strError in this.xarDoc.ValidationErrors)
+                {
+                    // Each error is followed by an empty line in the saved file.
+                    sb.AppendFormat( "** {0}{1}{1}", strError, Environment.NewLine );
+                }
+
                 if (this.dlgSave.ShowDialog( this ) == DialogResult.OK)
                 {
-                    foreach (var strError in this.xarDoc.ValidationErrors)
-                    {
-                        // Each error is followed by an empty line in the saved file.
-                        sb.AppendFormat( "** {0}{1}{1}", strError, Environment.NewLine );
-                    }
-
                     File.WriteAllText( dlgSave.FileName, sb.ToString() );
                 }   
 
-                // The message box is shown only for fewer than five errors. Its text is built only
-                // when the save dialog was confirmed.
+                // The message box is shown only for fewer than five errors, also when the save
+                // dialog was cancelled.
                 if (this.xarDoc.ValidationErrors.Count < 5)
                 {
                     MessageBox.Show(sb.ToString(),

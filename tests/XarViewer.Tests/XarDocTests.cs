@@ -134,6 +134,10 @@ namespace AldaLia.XarViewer.Tests
             dsTrips = getTrips(TestFiles.open(file));
             StringAssert.Contains("Beginstand KM teller + Ritafstand is ongelijk aan eindstand KM teller.", audit(dsTrips, "T001"));
             StringAssert.Contains("Begin en eindstand KM teller sluiten niet aan.", audit(dsTrips, "T002"));
+
+            // A trip without an end count is still listed, with the audit message.
+            file = TestFiles.variant(doc => doc.trip("T001").Element(TestFiles.ns + "vehicleOdoMeterCountEnd").Remove());
+            StringAssert.Contains("Beginstand KM teller + Ritafstand is ongelijk aan eindstand KM teller.", audit(getTrips(TestFiles.open(file)), "T001"));
         }
 
         [Test]
