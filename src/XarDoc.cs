@@ -85,10 +85,9 @@ namespace AldaLia.XarViewer
                     return;
                 }
 
-                XNode xmlel = _xDoc.Root.Descendants().FirstOrDefault();
-                if (xmlel != null && xmlel.NodeType == XmlNodeType.Element)
+                XElement el = _xDoc.Root.Descendants().FirstOrDefault();
+                if (el != null)
                 {
-                    XElement el = (XElement)xmlel;
                     this.SchemaNamespace = "{" + el.Name.Namespace.NamespaceName + "}";
                 }
 
@@ -376,13 +375,13 @@ namespace AldaLia.XarViewer
                 return _xDoc
                     .Descendants(SchemaNamespace + "trips").Elements(SchemaNamespace + "trip")
                     .Where(r => (r.Element(SchemaNamespace + "start") == null || r.Element(SchemaNamespace + "end") == null ||
-                    r.Element(SchemaNamespace + "start").Element(SchemaNamespace + "pointDateTime") == null || (XmlConvert.ToDateTime(((XElement)r.Element(SchemaNamespace + "start").Element(SchemaNamespace + "pointDateTime")).SafeDateValue(), XmlDateTimeSerializationMode.Local) >= _filterVan && XmlConvert.ToDateTime(((XElement)r.Element(SchemaNamespace + "end").Element(SchemaNamespace + "pointDateTime")).SafeDateValue(), XmlDateTimeSerializationMode.Local) <= _filterTot) || (((XElement)r.Element(SchemaNamespace + "tripType")).SafeNumValue() == "1" && r.Element(SchemaNamespace + "start").Element(SchemaNamespace + "pointDateTime") == null))
-                    && ((((XElement)r.Element(SchemaNamespace + "tripType")).SafeNumValue() == "1" && ((XElement)r.Element(SchemaNamespace + "tripMixedIndicator")).SafeNumValue() == "0" && ((XElement)r.Element(SchemaNamespace + "tripCommuteIndicator")).SafeNumValue() == "0" && _filterPrivate)
-                        || (((XElement)r.Element(SchemaNamespace + "tripType")).SafeNumValue() == "2" && ((XElement)r.Element(SchemaNamespace + "tripMixedIndicator")).SafeNumValue() == "0" && ((XElement)r.Element(SchemaNamespace + "tripCommuteIndicator")).SafeNumValue() == "0" && _filterBusiness)
-                        || (((XElement)r.Element(SchemaNamespace + "tripMixedIndicator")).SafeNumValue() == "1" && ((XElement)r.Element(SchemaNamespace + "tripType")).SafeNumValue() != "3" && _filterMixed)
-                        || (((XElement)r.Element(SchemaNamespace + "tripCommuteIndicator")).SafeNumValue() == "1" && ((XElement)r.Element(SchemaNamespace + "tripType")).SafeNumValue() != "3" && _filterCommute)
-                        || (((XElement)r.Element(SchemaNamespace + "tripType")).SafeNumValue() == "3" && _filterCorrection)
-                        || (((XElement)r.Element(SchemaNamespace + "tripType")).SafeNumValue() == "0"))
+                    r.Element(SchemaNamespace + "start").Element(SchemaNamespace + "pointDateTime") == null || (XmlConvert.ToDateTime(r.Element(SchemaNamespace + "start").Element(SchemaNamespace + "pointDateTime").SafeDateValue(), XmlDateTimeSerializationMode.Local) >= _filterVan && XmlConvert.ToDateTime(r.Element(SchemaNamespace + "end").Element(SchemaNamespace + "pointDateTime").SafeDateValue(), XmlDateTimeSerializationMode.Local) <= _filterTot) || (r.Element(SchemaNamespace + "tripType").SafeNumValue() == "1" && r.Element(SchemaNamespace + "start").Element(SchemaNamespace + "pointDateTime") == null))
+                    && ((r.Element(SchemaNamespace + "tripType").SafeNumValue() == "1" && r.Element(SchemaNamespace + "tripMixedIndicator").SafeNumValue() == "0" && r.Element(SchemaNamespace + "tripCommuteIndicator").SafeNumValue() == "0" && _filterPrivate)
+                        || (r.Element(SchemaNamespace + "tripType").SafeNumValue() == "2" && r.Element(SchemaNamespace + "tripMixedIndicator").SafeNumValue() == "0" && r.Element(SchemaNamespace + "tripCommuteIndicator").SafeNumValue() == "0" && _filterBusiness)
+                        || (r.Element(SchemaNamespace + "tripMixedIndicator").SafeNumValue() == "1" && r.Element(SchemaNamespace + "tripType").SafeNumValue() != "3" && _filterMixed)
+                        || (r.Element(SchemaNamespace + "tripCommuteIndicator").SafeNumValue() == "1" && r.Element(SchemaNamespace + "tripType").SafeNumValue() != "3" && _filterCommute)
+                        || (r.Element(SchemaNamespace + "tripType").SafeNumValue() == "3" && _filterCorrection)
+                        || (r.Element(SchemaNamespace + "tripType").SafeNumValue() == "0"))
                     && (string.IsNullOrEmpty(_filterPostcodeVan) || (r.Element(SchemaNamespace + "start") != null && r.Element(SchemaNamespace + "start").Element(SchemaNamespace + "address") != null && r.Element(SchemaNamespace + "start").Element(SchemaNamespace + "address").Element(SchemaNamespace + "postalCode").SafeValue().StartsWith(_filterPostcodeVan)))
                     && (string.IsNullOrEmpty(_filterPostcodeNaar) || (r.Element(SchemaNamespace + "end") != null && r.Element(SchemaNamespace + "end").Element(SchemaNamespace + "address") != null && r.Element(SchemaNamespace + "end").Element(SchemaNamespace + "address").Element(SchemaNamespace + "postalCode").SafeValue().StartsWith(_filterPostcodeNaar)))
                     && (!selectDriver || selectedDrivers.Contains(r.Element(SchemaNamespace + "driverID").SafeValue()))

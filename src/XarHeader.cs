@@ -10,10 +10,10 @@ namespace AldaLia.XarViewer
         {
             this.fileFormat = startel.Element(schemaNamespace + "fileFormat").Value;
             this.fileFormatVersion = startel.Element(schemaNamespace + "fileFormatVersion").Value;
-            this.reportingType = Int32.Parse(((XElement)startel.Element(schemaNamespace + "reportingType")).SafeNumValue());
-            this.dateTimeCreated = XmlConvert.ToDateTime(((XElement)startel.Element(schemaNamespace + "dateTimeCreated")).SafeDateValue(), XmlDateTimeSerializationMode.Local);
-            this.reportingStartDateTime = XmlConvert.ToDateTime(((XElement)startel.Element(schemaNamespace + "reportingStartDateTime")).SafeDateValue(), XmlDateTimeSerializationMode.Local);
-            this.reportingEndDateTime = XmlConvert.ToDateTime(((XElement)startel.Element(schemaNamespace + "reportingEndDateTime")).SafeDateValue(), XmlDateTimeSerializationMode.Local);
+            this.reportingType = Int32.Parse(startel.Element(schemaNamespace + "reportingType").SafeNumValue());
+            this.dateTimeCreated = XmlConvert.ToDateTime(startel.Element(schemaNamespace + "dateTimeCreated").SafeDateValue(), XmlDateTimeSerializationMode.Local);
+            this.reportingStartDateTime = XmlConvert.ToDateTime(startel.Element(schemaNamespace + "reportingStartDateTime").SafeDateValue(), XmlDateTimeSerializationMode.Local);
+            this.reportingEndDateTime = XmlConvert.ToDateTime(startel.Element(schemaNamespace + "reportingEndDateTime").SafeDateValue(), XmlDateTimeSerializationMode.Local);
 
         }
 
