@@ -253,7 +253,6 @@ namespace AldaLia.XarViewer
                     error_odo += @"Begin en eindstand KM teller sluiten niet aan.
 ";
                 }
-                last_end_km = t.endodo;
 
                 if (t.tripType == Trip.enmTripType.prive)
                 {
@@ -619,8 +618,7 @@ namespace AldaLia.XarViewer
                     var x509 = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(certificates[0].InnerText));
                     var sigxml = new System.Security.Cryptography.Xml.SignedXml(xdoc);
                     sigxml.LoadXml((XmlElement)nodeList.Item(0));
-                    bool ss = sigxml.CheckSignature(x509, true);
-                    signatureValid = ss;
+                    signatureValid = sigxml.CheckSignature(x509, true);
                 }
                 catch (System.Security.Cryptography.CryptographicException ex)
                 {
