@@ -199,7 +199,7 @@ namespace AldaLia.XarViewer
 
         public void GetTrips(ref TripsDataSet dsTrips)
         {
-            bool foundoutofdriverseq = false;
+            bool foundUnknownDriver = false;
             _privateTotalKm = _businessTotalKm = _commuteTotalKm = 0;
             _nrBusinessTrips = _nrPrivateTrips = _nrCommuteTrips = _nrMixedTrips = 0;
 
@@ -228,7 +228,7 @@ namespace AldaLia.XarViewer
                 else
                 {
                     driverName = "Onbekend";
-                    foundoutofdriverseq = true;
+                    foundUnknownDriver = true;
                 }
                 string vehicleName;
                 Vehicle vehicle;
@@ -246,11 +246,11 @@ namespace AldaLia.XarViewer
                 _commuteTotalKm += t.commuteDistance;
 
                 // check mileage each trip
-                string error_odo = string.Empty;
+                string auditText = string.Empty;
                 if (last_end_km != t.startodo && last_end_km != 0
                     && (t.tripType != Trip.enmTripType.correctie) && _filterBusiness && _filterCommute && _filterCorrection && _filterMixed && _filterPrivate && string.IsNullOrEmpty(this._filterPostcodeVan))
                 {
-                    error_odo += @"Begin en eindstand KM teller sluiten niet aan.
+                    auditText += @"Begin en eindstand KM teller sluiten niet aan.
 ";
                 }
 
@@ -258,37 +258,37 @@ namespace AldaLia.XarViewer
                 {
                     if (driverName == "Onbekend")
                     {
-                        error_odo += @"Onbekende bestuurder bij priverit.
+                        auditText += @"Onbekende bestuurder bij priverit.
 ";
                     }
-                    error_odo += t.privateDistance != t.tripDistance ? @"Aantal prive KMs niet gelijk aan totaal.
+                    auditText += t.privateDistance != t.tripDistance ? @"Aantal prive KMs niet gelijk aan totaal.
 " : @"";
                     _nrPrivateTrips++;
-                    error_odo += t.businessDistance != 0D ? @"Aantal zakelijke KMs niet gelijk aan 0.
+                    auditText += t.businessDistance != 0D ? @"Aantal zakelijke KMs niet gelijk aan 0.
 " : @"";
-                    error_odo += t.commuteDistance != 0D ? "Aantal woon/werk KMs niet gelijk aan 0.\n" : "";
+                    auditText += t.commuteDistance != 0D ? "Aantal woon/werk KMs niet gelijk aan 0.\n" : "";
                 }
                 else if (t.tripType == Trip.enmTripType.zakelijk)
                 {
-                    error_odo += t.businessDistance != t.tripDistance ? @"Aantal zakelijke KMs niet gelijk aan totaal.
+                    auditText += t.businessDistance != t.tripDistance ? @"Aantal zakelijke KMs niet gelijk aan totaal.
 " : @"";
-                    error_odo += t.privateDistance != 0D ? @"Aantal prive KMs niet gelijk aan 0.
+                    auditText += t.privateDistance != 0D ? @"Aantal prive KMs niet gelijk aan 0.
 " : @"";
-                    error_odo += t.commuteDistance != 0D ? "Aantal woon/werk KMs niet gelijk aan 0.\n" : "";
+                    auditText += t.commuteDistance != 0D ? "Aantal woon/werk KMs niet gelijk aan 0.\n" : "";
                     _nrBusinessTrips++;
                 }
                 else if (t.tripType == Trip.enmTripType.gemengd)
                 {
-                    error_odo += (decimal)t.privateDistance + (decimal)t.businessDistance != (decimal)t.tripDistance ? @"Aantal prive + zakelijke KMs niet gelijk aan totaal.
+                    auditText += (decimal)t.privateDistance + (decimal)t.businessDistance != (decimal)t.tripDistance ? @"Aantal prive + zakelijke KMs niet gelijk aan totaal.
 " : @"";
-                    error_odo += t.commuteDistance != 0D ? "Aantal woon/werk KMs niet gelijk aan 0.\n" : "";
+                    auditText += t.commuteDistance != 0D ? "Aantal woon/werk KMs niet gelijk aan 0.\n" : "";
                     _nrMixedTrips++;
                 }
                 else if (t.tripType == Trip.enmTripType.woonwerk)
                 {
-                    error_odo += t.commuteDistance != t.tripDistance ? @"Aantal woon/werk KMs niet gelijk aan totaal.
+                    auditText += t.commuteDistance != t.tripDistance ? @"Aantal woon/werk KMs niet gelijk aan totaal.
 " : @"";
-                    error_odo += t.privateDistance != 0D ? @"Aantal prive KMs niet gelijk aan 0.
+                    auditText += t.privateDistance != 0D ? @"Aantal prive KMs niet gelijk aan 0.
 " : @"";
                     _nrCommuteTrips++;
                 }
@@ -297,7 +297,7 @@ namespace AldaLia.XarViewer
                 {
                     if (t.tripType != Trip.enmTripType.correctie)
                     {
-                        error_odo += @"Beginstand KM teller + Ritafstand is ongelijk aan eindstand KM teller.";
+                        auditText += @"Beginstand KM teller + Ritafstand is ongelijk aan eindstand KM teller.";
                     }
                 }
                 last_end_km = t.endodo;
@@ -305,18 +305,18 @@ namespace AldaLia.XarViewer
                 try
                 {
                     row = dsTrips.trip.AddtripRow(t.tripID, t.startDt, t.startAddress, t.startodo, t.endDt, t.endAddress, t.endodo, t.privateDistance, t.businessDistance, t.commuteDistance, t.tripDistance, Enum.GetName(t.tripType.GetType(), t.tripType), driverName, vehicleName,
-                        t.hashistory, t.changebyusername, t.changedescription, t.changedatetime, t.deviantDistance, t.deviantDescription, error_odo);
-                    if (!string.IsNullOrEmpty(error_odo))
+                        t.hashistory, t.changebyusername, t.changedescription, t.changedatetime, t.deviantDistance, t.deviantDescription, auditText);
+                    if (!string.IsNullOrEmpty(auditText))
                     {
-                        row.RowError = error_odo;
+                        row.RowError = auditText;
                     }
                 }
                 catch (System.Data.ConstraintException ex)
                 {
-                    error_odo = error_odo + "Fout bij toevoegen rit aan dataset. " + ex.Message + " Temporary tripID " + t.tripID + newindex.ToString() + " is assigned";
+                    auditText = auditText + "Fout bij toevoegen rit aan dataset. " + ex.Message + " Temporary tripID " + t.tripID + newindex.ToString() + " is assigned";
                     row = dsTrips.trip.AddtripRow(t.tripID + newindex++.ToString(), t.startDt, t.startAddress, t.startodo, t.endDt, t.endAddress, t.endodo, t.privateDistance, t.businessDistance, t.commuteDistance, t.tripDistance, Enum.GetName(t.tripType.GetType(), t.tripType), driverName, vehicleName,
-                        t.hashistory, t.changebyusername, t.changedescription, t.changedatetime, t.deviantDistance, t.deviantDescription, error_odo);
-                    row.RowError = error_odo;
+                        t.hashistory, t.changebyusername, t.changedescription, t.changedatetime, t.deviantDistance, t.deviantDescription, auditText);
+                    row.RowError = auditText;
                 }
                 catch (Exception ex)
                 {
@@ -352,7 +352,7 @@ namespace AldaLia.XarViewer
                     }
                 }
             }
-            if ((drivers.Count == 1) & foundoutofdriverseq)
+            if ((drivers.Count == 1) & foundUnknownDriver)
             {
                 MessageBox.Show("Onbekende bestuurder terwijl er maar een bestuurder is.", "XAR Bestand error");
             }

@@ -155,10 +155,10 @@ namespace AldaLia.XarViewer
             this.dtTot.MaxDate = xarDoc.xarHeader.reportingEndDateTime;
             txtFileFormat.Text = xarDoc.xarHeader.fileFormat;
             txtFormatVersion.Text = xarDoc.xarHeader.fileFormatVersion;
-            string[] state = new string[] { "1 (Bestuurder)", "2 (Werkgever)" };
+            string[] reportingTypes = new string[] { "1 (Bestuurder)", "2 (Werkgever)" };
             // reportingType 1 or 2 selects entry 0 or 1. Any other value throws
             // IndexOutOfRangeException.
-            txtReportingType.Text          = state[ xarDoc.xarHeader.reportingType - 1];
+            txtReportingType.Text          = reportingTypes[ xarDoc.xarHeader.reportingType - 1];
             txtCreated.Text                = xarDoc.xarHeader.dateTimeCreated.ToString( "dd-MMM-yyyy HH:mm:ss" );
 
             tripDataSet.Vehicle.Clear( );
