@@ -145,9 +145,9 @@ namespace AldaLia.XarViewer
             // Both pickers are first widened so the narrowing below cannot fail. A DateTimePicker
             // throws when MinDate is set above the current MaxDate, or MaxDate below MinDate. That
             // would happen when a second file's period lies outside the first one's.
-            this.dtVan.MinDate = new System.DateTime( 1753, 01, 01 );
+            this.dtVan.MinDate = DateTimePicker.MinimumDateTime;
             this.dtVan.MaxDate = new System.DateTime( 2200, 12, 31 );
-            this.dtTot.MinDate = new System.DateTime( 1753, 01, 01 );
+            this.dtTot.MinDate = DateTimePicker.MinimumDateTime;
             this.dtTot.MaxDate = new System.DateTime( 2200, 12, 31 );
             this.dtVan.MinDate = xarDoc.xarHeader.reportingStartDateTime;
             this.dtVan.MaxDate = xarDoc.xarHeader.reportingEndDateTime;
